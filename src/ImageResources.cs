@@ -14,11 +14,9 @@ internal sealed class ImageResources
 
 	internal static ResourceManager GetResourceManager()
 	{
-		bool flag = ImageResources.resourceManager == null;
-		if (flag)
+		if (ImageResources.resourceManager == null)
 		{
-			ResourceManager manager = new ResourceManager(bk.xi(354618933), typeof(ImageResources).Assembly);
-			ImageResources.resourceManager = manager;
+			ImageResources.resourceManager = new ResourceManager(bk.xi(354618933), typeof(ImageResources).Assembly);
 		}
 		return ImageResources.resourceManager;
 	}
